@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine, which is not rebuilt here: only the members that are called.
-// Gizmos.DrawSphere prints each sphere in place of the renderer.
 using System.Collections.Generic;
 
 namespace UnityEngine {

@@ -36,8 +36,10 @@ public class Tests {
         inactive.SetActive( false );
         inactive.transform.SetParent( path.transform );
         var output = new StringWriter();
+        var console = Console.Out;
         Console.SetOut( output );
         gizmos.OnDrawGizmos();
+        Console.SetOut( console );
         var colour = ", radius 1, colour RGB(1, 0, 0)" + Environment.NewLine;
         Assert.Equal( "sphere at (0, 0, 0)" + colour + "sphere at (4, 5, 6)" + colour, output.ToString() );
     }
