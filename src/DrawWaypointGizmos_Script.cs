@@ -1,14 +1,16 @@
+using UnityEngine;
+
 [System.Serializable]
-public class DrawWaypointGizmos_Script : UnityEngine.MonoBehaviour {
-    public UnityEngine.Color test;
+public class DrawWaypointGizmos_Script : MonoBehaviour {
+    public Color test;
 
     public virtual void OnDrawGizmos() {
         // Includes this object's own Transform and skips inactive children, so only active objects
         // get spheres.
-        var waypoints = gameObject.GetComponentsInChildren( typeof( UnityEngine.Transform ) );
-        UnityEngine.Gizmos.color = test;
+        var waypoints = gameObject.GetComponentsInChildren( typeof( Transform ) );
+        Gizmos.color = test;
         for ( int i = 0; i < waypoints.Length; i++ )
-            UnityEngine.Gizmos.DrawSphere( ( (UnityEngine.Transform)waypoints[i] ).position, 1 );
+            Gizmos.DrawSphere( ( (Transform)waypoints[i] ).position, 1 );
     }
 
     public virtual void Main() {
